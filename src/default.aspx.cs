@@ -1,0 +1,101 @@
+using System;
+using Telerik.Web.UI;
+
+    public partial class admin_systemsettings_default : pageBase
+    {
+        protected void InitializeComponent()
+        {
+            ((ajaxBasePage)this).ItemId = itemId.Value;
+            isPopup = string.IsNullOrEmpty(popup) || popup == "true";
+            if(isDialog || isPopup) SetActiveTab("DialogTab");
+        }
+
+        protected void Page_Init(object sender, EventArgs e)
+        {
+            // Every setting is read once at init. The visible field and its hidden twin start with
+            // the same stored value.
+            LoadTitleLogo();
+            LoadDialogLogo();
+            LoadMobileLogo();
+            LoadTrackingCode();
+        }
+
+        private void LoadTitleLogo()
+        {
+            TitleLogoFileName.Text = GetValueFromList("TitleLogoFileName");
+            // The save handler reads the hidden field, not the visible one. Seeding it here writes
+            // the stored name back unchanged when the operator does not pick a new logo.
+            HiddenTitleLogoFileName.Text = TitleLogoFileName.Text;
+            // A preview is shown only when a file name is stored. The query suffix changes every
+            // second, so the browser does not reuse a cached image after a replacement. At
+            // 14:05:09 on the 3rd it reads "03020509".
+            if(!string.IsNullOrEmpty(TitleLogoFileName.Text))
+                titleLogoImage.ImageUrl = @"resources/titleLogo.png?dt=" + DateTime.Now.ToString("ddhhmmss");
+        }
+
+        private void LoadDialogLogo()
+        {
+            DialogLogoFileName.Text = GetValueFromList("DialogLogoFileName");
+            HiddenDialogLogoFileName.Text = DialogLogoFileName.Text;
+            if(!string.IsNullOrEmpty(DialogLogoFileName.Text))
+                dialogLogoImage.ImageUrl = @"resources/dialogLogo.png?dt=" + DateTime.Now.ToString("ddhhmmss");
+        }
+
+        private void LoadMobileLogo()
+        {
+            MobileLogoFileName.Text = GetValueFromList("MobileLogoFileName");
+            HiddenMobileLogoFileName.Text = MobileLogoFileName.Text;
+            if(!string.IsNullOrEmpty(MobileLogoFileName.Text))
+                mobileLogoImage.ImageUrl = @"resources/mobileLogo.png?dt=" + DateTime.Now.ToString("ddhhmmss");
+        }
+
+        private void LoadTrackingCode()
+        {
+            UsageTrackingCode.Text = GetValueFromList("UsageTrackingCode");
+            // This is an HTML hidden field, so it uses Value rather than Text, unlike the logo
+            // fields.
+            HiddenUsageTrackingCode.Value = UsageTrackingCode.Text;
+        }
+
+        protected void BindData()
+        {
+            // An empty item id means a new record. Only the "add" tag is enabled then, and the
+            // edit-style tags only otherwise.
+            bool isNew = string.IsNullOrEmpty(itemId.Value);
+            HasTag("edit,overview,review,delete,print,user", !isNew);
+            HasTag("add", isNew);
+        }
+
+        protected void SaveButton_Click(object sender, EventArgs e)
+        {
+            // The four settings are written from the hidden fields before the redirect, since
+            // redirecting ends the request.
+            SetListValueFromInput("TitleLogoFileName", HiddenTitleLogoFileName.Text);
+            SetListValueFromInput("DialogLogoFileName", HiddenDialogLogoFileName.Text);
+            SetListValueFromInput("MobileLogoFileName", HiddenMobileLogoFileName.Text);
+            SetListValueFromInput("UsageTrackingCode", HiddenUsageTrackingCode.Value);
+            RedirectToPage(Request.QueryString["Return"]);
+        }
+
+        protected void SaveCloseButton_Click(object sender, EventArgs e)
+        {
+            // SaveButton_Click ignores both arguments, so passing nulls does not change the save.
+            SaveButton_Click(null, null);
+        }
+
+        protected void DeleteButton_Click(object sender, EventArgs e)
+        {
+            // In a popup, deletion waits for the client-side confirm callbacks. Outside a popup
+            // this only navigates back and removes nothing.
+            if(isPopup)
+            {
+                // For "de" the fixed word "CustomSettings" replaces the item title in the prompt.
+                var confirmText = "Are you sure you want to remove the {0}?".FormatWith(lang == "de" ? "CustomSettings" : itemTitle.Text);
+                DisplayConfirmMessage(confirmText, "OnConfirmDelete", "OnConfirmCancel");
+            }
+            else
+            {
+                RedirectToPage(Request.QueryString["Return"]);
+            }
+        }
+    }
