@@ -3,6 +3,12 @@ using Telerik.Web.UI;
 
     public partial class admin_systemsettings_default : pageBase
     {
+        protected override void OnInit(EventArgs e)
+        {
+            InitializeComponent();
+            base.OnInit(e);
+        }
+
         protected void InitializeComponent()
         {
             ((ajaxBasePage)this).ItemId = itemId.Value;
@@ -22,31 +28,31 @@ using Telerik.Web.UI;
 
         private void LoadTitleLogo()
         {
-            TitleLogoFileName.Text = GetValueFromList("TitleLogoFileName");
+            TitleLabel.Text = GetValueFromList("TitleLogoFileName");
             // The save handler reads the hidden field, not the visible one. Seeding it here writes
             // the stored name back unchanged when the operator does not pick a new logo.
-            HiddenTitleLogoFileName.Text = TitleLogoFileName.Text;
+            HiddenTitleLogoFileName.Text = TitleLabel.Text;
             // A preview is shown only when a file name is stored. The query suffix changes every
             // second, so the browser does not reuse a cached image after a replacement. At
-            // 14:05:09 on the 3rd it reads "03020509".
-            if(!string.IsNullOrEmpty(TitleLogoFileName.Text))
-                titleLogoImage.ImageUrl = @"resources/titleLogo.png?dt=" + DateTime.Now.ToString("ddhhmmss");
+            // 14:05:09 on the 3rd it reads "03140509".
+            if(!string.IsNullOrEmpty(TitleLabel.Text))
+                titleLogoImage.ImageUrl = @"resources/titleLogo.png?dt=" + DateTime.Now.ToString("ddHHmmss");
         }
 
         private void LoadDialogLogo()
         {
-            DialogLogoFileName.Text = GetValueFromList("DialogLogoFileName");
-            HiddenDialogLogoFileName.Text = DialogLogoFileName.Text;
-            if(!string.IsNullOrEmpty(DialogLogoFileName.Text))
-                dialogLogoImage.ImageUrl = @"resources/dialogLogo.png?dt=" + DateTime.Now.ToString("ddhhmmss");
+            DialogLabel.Text = GetValueFromList("DialogLogoFileName");
+            HiddenDialogLogoFileName.Text = DialogLabel.Text;
+            if(!string.IsNullOrEmpty(DialogLabel.Text))
+                DialogLogo.Src = @"resources/dialogLogo.png?dt=" + DateTime.Now.ToString("ddHHmmss");
         }
 
         private void LoadMobileLogo()
         {
-            MobileLogoFileName.Text = GetValueFromList("MobileLogoFileName");
-            HiddenMobileLogoFileName.Text = MobileLogoFileName.Text;
-            if(!string.IsNullOrEmpty(MobileLogoFileName.Text))
-                mobileLogoImage.ImageUrl = @"resources/mobileLogo.png?dt=" + DateTime.Now.ToString("ddhhmmss");
+            Label4.Text = GetValueFromList("MobileLogoFileName");
+            HiddenMobileLogoFileName.Text = Label4.Text;
+            if(!string.IsNullOrEmpty(Label4.Text))
+                MobileLogo.Src = @"resources/mobileLogo.png?dt=" + DateTime.Now.ToString("ddHHmmss");
         }
 
         private void LoadTrackingCode()
@@ -55,6 +61,11 @@ using Telerik.Web.UI;
             // This is an HTML hidden field, so it uses Value rather than Text, unlike the logo
             // fields.
             HiddenUsageTrackingCode.Value = UsageTrackingCode.Text;
+        }
+
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            if(!IsPostBack) BindData();
         }
 
         protected void BindData()

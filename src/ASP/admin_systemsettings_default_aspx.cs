@@ -314,7 +314,7 @@ namespace ASP {
             #line hidden
             // Children are rendered in the order they are added here: label text, combo, caption,
             // picker, trailing whitespace. Moving a call moves that element on the page.
-            @global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(__ctrl1);
             @__parser.AddParsedSubObject(__ctrl2);
             @__parser.AddParsedSubObject(__ctrl3);
@@ -758,7 +758,7 @@ namespace ASP {
             // Render order of the Branding tab follows this add sequence. Each of the 43 children
             // must be added once, and in this order, for the literal fragments to close the HTML
             // they open.
-            @global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(__ctrl1);
             @__parser.AddParsedSubObject(__ctrl2);
             @__parser.AddParsedSubObject(__ctrl3);
@@ -1284,7 +1284,7 @@ namespace ASP {
             #line hidden
             // The first and last literals open and close the tab's padded div, so they must stay
             // at either end.
-            @global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(__ctrl1);
             @__parser.AddParsedSubObject(__ctrl2);
             @__parser.AddParsedSubObject(__ctrl3);

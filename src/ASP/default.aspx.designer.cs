@@ -1253,6 +1253,7 @@ namespace ASP {
             
             #line 402 "default.aspx"
             @__ctrl.OnClientClick = "return checkPageValid()";
+            @__ctrl.Click += new System.EventHandler(this.SaveButton_Click);
             
             #line default
             #line hidden
@@ -1373,6 +1374,7 @@ namespace ASP {
             
             #line 407 "default.aspx"
             @__ctrl.OnClientClick = "return checkPageValid()";
+            @__ctrl.Click += new System.EventHandler(this.SaveCloseButton_Click);
             
             #line default
             #line hidden

@@ -44,6 +44,8 @@ namespace ASP
                 __BuildControlSaveButton(),
                 __BuildControl__control1021(),
                 __BuildControlSaveCloseButton(),
+                __BuildControl__control1021(),
+                __BuildControlDeleteButton(),
                 __BuildControl__control1023(),
                 __BuildControlRequiredFieldValidator3(),
                 __BuildControl__control1024(),
