@@ -6,6 +6,10 @@ cd "$(dirname "$0")"
 dotnet build src/Program.csproj
 mkdir -p run
 fastcgi-mono-server4 /applications=/:"$PWD/src" /socket=tcp:127.0.0.1:9000 &
-trap 'kill $! 2>/dev/null' EXIT
+fastcgi=$!
+nginx -p "$PWD" -c nginx.conf &
+web=$!
+trap 'kill $fastcgi $web 2>/dev/null' EXIT
+trap 'exit 130' INT TERM
 echo "serving http://127.0.0.1:8080/default.aspx"
-nginx -p "$PWD" -c nginx.conf
+wait

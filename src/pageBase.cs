@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Web;
@@ -31,6 +32,15 @@ public class pageBase : ajaxBasePage
         lang = Thread.CurrentThread.CurrentUICulture.TwoLetterISOLanguageName;
         itemId.Value = Request.QueryString["id"];
         base.OnPreInit(e);
+    }
+
+    /// <summary>
+    /// Renders without indentation: Mono indents the text of a multi-line TextBox, and a browser
+    /// would post those tabs back as part of the text.
+    /// </summary>
+    protected override HtmlTextWriter CreateHtmlTextWriter(TextWriter writer)
+    {
+        return new HtmlTextWriter(writer, string.Empty);
     }
 
     protected override void OnLoad(EventArgs e)
