@@ -29,6 +29,7 @@ namespace Telerik.Web.UI
                 writer.RenderBeginTag(HtmlTextWriterTag.A);
                 writer.WriteEncodedText(Tabs[i].Text);
                 writer.RenderEndTag();
+                writer.WriteLine();
             }
         }
 
