@@ -12,7 +12,7 @@ using Telerik.Web.UI;
         protected void InitializeComponent()
         {
             ((ajaxBasePage)this).ItemId = itemId.Value;
-            isPopup = string.IsNullOrEmpty(popup) || popup == "true";
+            isPopup = popup == "true";
             if(isDialog || isPopup) SetActiveTab("DialogTab");
         }
 

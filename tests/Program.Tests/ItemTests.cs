@@ -18,12 +18,12 @@ namespace Program.Tests
         {
             var browser = new Browser();
             browser.Get();
-            Assert.Equal("DialogTab", browser.Field("ActiveTab"));
+            Assert.Null(browser.Field("ActiveTab"));
             browser.Get("?popup=true");
             Assert.Equal("DialogTab", browser.Field("ActiveTab"));
             browser.Get("?popup=false");
             Assert.Null(browser.Field("ActiveTab"));
-            browser.Get("?popup=false&dialog=true");
+            browser.Get("?dialog=true");
             Assert.Equal("DialogTab", browser.Field("ActiveTab"));
         }
 
@@ -40,8 +40,8 @@ namespace Program.Tests
         public void DeleteInAPopupAsksToConfirm()
         {
             var browser = new Browser();
-            browser.Get("?id=5");
-            var html = browser.PostBack("?id=5", "DeleteButton");
+            browser.Get("?id=5&popup=true");
+            var html = browser.PostBack("?id=5&popup=true", "DeleteButton");
             Assert.Equal(HttpStatusCode.OK, browser.Response.StatusCode);
             Assert.Contains("if (confirm(\"Are you sure you want to remove the System Settings?\")) OnConfirmDelete(); else OnConfirmCancel();", html);
             Assert.Contains("function OnConfirmDelete()", html);
@@ -52,12 +52,12 @@ namespace Program.Tests
         public void DeleteNamesCustomSettingsInGermanAndOutsideAPopupGoesBack()
         {
             var german = new Browser("de-DE,de;q=0.9");
-            german.Get("?id=5");
-            Assert.Contains("confirm(\"Are you sure you want to remove the CustomSettings?\")", german.PostBack("?id=5", "DeleteButton"));
+            german.Get("?id=5&popup=true");
+            Assert.Contains("confirm(\"Are you sure you want to remove the CustomSettings?\")", german.PostBack("?id=5&popup=true", "DeleteButton"));
 
             var browser = new Browser();
-            browser.Get("?id=5&popup=false&Return=/admin/list.aspx");
-            var html = browser.PostBack("?id=5&popup=false&Return=/admin/list.aspx", "DeleteButton");
+            browser.Get("?id=5&Return=/admin/list.aspx");
+            var html = browser.PostBack("?id=5&Return=/admin/list.aspx", "DeleteButton");
             Assert.Equal(HttpStatusCode.Found, browser.Response.StatusCode);
             Assert.Equal("/admin/list.aspx", browser.Response.Headers.Location.OriginalString);
             Assert.DoesNotContain("confirm(", html);
