@@ -11,7 +11,7 @@ using Telerik.Web.UI;
 
         protected void InitializeComponent()
         {
-            ((ajaxBasePage)this).ItemId = itemId.Value;
+            ItemId = itemId.Value;
             isPopup = popup == "true";
             if(isDialog || isPopup) SetActiveTab("DialogTab");
         }
